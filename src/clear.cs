@@ -22,7 +22,9 @@ namespace clear_settings {
                 // File.CreateText truncates an existing file to zero length, which is what empties
                 // the options and log files.
                 StreamWriter sw = File.CreateText(path + "options.txt");
+                sw.Close();
                 sw = File.CreateText(path + "log.txt");
+                sw.Close();
                 MessageBox.Show("Settings Cleared");
             }
             catch (Exception ex) {
