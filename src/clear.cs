@@ -7,7 +7,7 @@ namespace clear_settings {
         [STAThread]
         private static void Main(string[] args) {
             try {
-                string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString();
+                string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 path += "\\";
                 if (!Directory.Exists(path + "kraken reports\\")) Directory.CreateDirectory(path + "kraken reports\\");
                 path += "kraken reports\\";
